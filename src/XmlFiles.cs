@@ -1,0 +1,52 @@
+using System.Xml;
+
+namespace AULWriter
+{
+    public class XmlFiles : XmlDocument
+    {
+        private string _xmlFileName;
+        public string XmlFileName
+        {
+            get { return _xmlFileName; }
+            set { _xmlFileName = value; }
+        }
+
+        /// <summary>
+        /// The file is parsed immediately, so a missing or malformed file fails here.
+        /// </summary>
+        public XmlFiles(string xmlFile)
+        {
+            XmlFileName = xmlFile;
+            Load(xmlFile);
+        }
+
+        public XmlNode FindNode(string xPath)
+        {
+            XmlNode node = SelectSingleNode(xPath);
+            return node;
+        }
+
+        /// <summary>
+        /// A query that matches nothing gives an empty string instead of null.
+        /// </summary>
+        public string GetNodeValue(string xPath)
+        {
+            XmlNode node = SelectSingleNode(xPath);
+            if (node != null)
+            {
+                return node.InnerText;
+            }
+            else
+                return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns the children of the first matching node only.
+        /// </summary>
+        public XmlNodeList GetNodeList(string xPath)
+        {
+            XmlNodeList nodeList = SelectSingleNode(xPath).ChildNodes;
+            return nodeList;
+        }
+    }
+}
