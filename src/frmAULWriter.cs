@@ -126,7 +126,7 @@ namespace AULWriter
 
             FileStream myFileStream = new FileStream(configSavePath, FileMode.Create, FileAccess.ReadWrite,
                FileShare.ReadWrite);
-            StreamWriter myFileStreamWriter = new StreamWriter(myFileStream, Encoding.Default);
+            StreamWriter myFileStreamWriter = new StreamWriter(myFileStream, Encoding.GetEncoding("gb2312"));
 
             myFileStreamWriter.Write("<?xml version=\"1.0\" encoding=\"gb2312\" ?>");
             myFileStreamWriter.Write("\r\n<AutoUpdater>\r\n");
