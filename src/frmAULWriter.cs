@@ -119,8 +119,8 @@ namespace AULWriter
         private void WriterAUList(string configSavePath)
         {
             //入口程序文件名
-            string strEntryPList = txtMainApp.Text.Trim().Substring(txtMainApp.Text.Trim().LastIndexOf("\\") + 1,
-                txtMainApp.Text.Trim().Length - txtMainApp.Text.Trim().LastIndexOf("\\") - 1);
+            string strEntryPList = txtMainApp.Text.Trim().Substring(txtMainApp.Text.Trim().LastIndexOf(Path.DirectorySeparatorChar) + 1,
+                txtMainApp.Text.Trim().Length - txtMainApp.Text.Trim().LastIndexOf(Path.DirectorySeparatorChar) - 1);
 
             string InstallPath = txtClientInstallDir.Text.Trim();
 
@@ -247,7 +247,7 @@ namespace AULWriter
             string[] excluDirs = txtExptDir.Text.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
             // Files are gathered from the folder that holds the main program. Excluded folders are
             // resolved against txtAppDir instead (see GetAllFiles).
-            StringCollection myFiles = GetAllFiles(txtMainApp.Text.Substring(0, txtMainApp.Text.LastIndexOf("\\")),
+            StringCollection myFiles = GetAllFiles(txtMainApp.Text.Substring(0, txtMainApp.Text.LastIndexOf(Path.DirectorySeparatorChar)),
                 excluExts, excluDirs);
             prbProd.Visible = true;
             prbProd.Minimum = 0;
@@ -260,7 +260,7 @@ namespace AULWriter
                 {
                     // The trailing '\' makes the Replace below yield a relative name, e.g.
                     // "C:\App\bin\x.dll" gives "bin\x.dll".
-                    string strAppDir = txtMainApp.Text.Substring(0, txtMainApp.Text.LastIndexOf("\\")) + "\\";
+                    string strAppDir = txtMainApp.Text.Substring(0, txtMainApp.Text.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar;
                     string strFileHash = GenerateFileHash.Instance.strGetHashValue(myFiles[i]);
 
                     myFileStreamWriter.Write("\t\t<File Name= \"" + myFiles[i].Replace(strAppDir, "") +
@@ -567,7 +567,7 @@ namespace AULWriter
                     {
                         // Backup folders are flat, so only entries whose Name has no folder part
                         // can match here.
-                        if (Files.Item(j).Attributes["Name"].Value == fileConfigs[i].Replace(p_strHistoryPath + "\\", ""))
+                        if (Files.Item(j).Attributes["Name"].Value == fileConfigs[i].Replace(p_strHistoryPath + Path.DirectorySeparatorChar, ""))
                         {
 
                             Files.Item(j).Attributes["Hash"].Value = Hash;
@@ -624,7 +624,7 @@ namespace AULWriter
                         {
                             //文件路径
                             String strFileName = listViewfile.Items[i].Text;
-                            String[] Filesname = strFileName.Split('\\');
+                            String[] Filesname = strFileName.Split(Path.DirectorySeparatorChar);
                             String FileName = Filesname[Filesname.Length - 1].ToString();
 
                             int length = Files.Count;
@@ -633,7 +633,7 @@ namespace AULWriter
 
                                 //列表文件名称
                                 string XmlFilePath = Files.Item(j).Attributes["Name"].Value.ToString();
-                                String[] XmlFilesname = XmlFilePath.Split('\\');
+                                String[] XmlFilesname = XmlFilePath.Split(Path.DirectorySeparatorChar);
                                 String XmlFileName = XmlFilesname[XmlFilesname.Length - 1].ToString();
 
                                 if (FileName == XmlFileName)
