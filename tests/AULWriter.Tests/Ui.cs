@@ -32,8 +32,6 @@ namespace AULWriter.Tests
                 timer.Tick += delegate
                 {
                     Form[] open = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray();
-                    shown.IntersectWith(open);
-                    answered.IntersectWith(open);
                     if (++ticks > 300)
                     {
                         error = error ?? new TimeoutException("a dialog was not answered");
