@@ -63,12 +63,13 @@ namespace AULWriter
 
         private void btnProduce_Click(object sender, EventArgs e)
         {
-            // Execution does not stop here. Only the URL and install-path checks below return
-            // early.
+            // Asks for the entry program, and goes on only once one is chosen.
             if (!File.Exists(this.txtMainApp.Text))
             {
                 MessageBox.Show(this, "请选择主入口程序!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                this.btnSelectSourceAppDir_Click(sender, e);
+                this.btnSelectMainApp_Click(sender, e);
+                if (!File.Exists(this.txtMainApp.Text))
+                    return;
             }
             if (this.txtServerUpdateUrl.Text.Trim().Length == 0)
             {

@@ -64,6 +64,27 @@ namespace AULWriter.Tests
         }
 
         [Fact]
+        public void Produce_without_an_entry_program_asks_for_one_and_goes_on_only_with_it()
+        {
+            File.WriteAllText(Path.Combine(_app, "AutoUpdate.exe"), "");
+            var messages = Produce(form =>
+            {
+                Ui.Set(form, "txtMainApp", "");
+                OpenFileDialog dialog = Ui.Get<OpenFileDialog>(form, "ofdMainApp");
+                dialog.FileName = Path.Combine(_app, "AutoUpdate.exe");
+                Ui.Click(form, "btnProduce");
+                Assert.Empty(Directory.GetFileSystemEntries(_output));
+                dialog.FileName = Path.Combine(_app, "Main.exe");
+            });
+
+            Assert.Equal(new[] { "请选择主入口程序!", "不能选择AutoUpdate.exe作为人口程序！", "请选择主入口程序!",
+                "自动更新文件生成成功:" + ListPath }, messages);
+            XmlDocument list = new XmlDocument();
+            list.Load(ListPath);
+            Assert.Equal("Main.exe", list.SelectSingleNode("AutoUpdater/Application/EntryPoint").InnerText);
+        }
+
+        [Fact]
         public void Produce_without_a_server_url_writes_nothing()
         {
             var messages = Produce(form => Ui.Set(form, "txtServerUpdateUrl", " "));
