@@ -1,4 +1,5 @@
 using System.IO;
+using System.Security;
 using System.Text;
 
 namespace AULWriter
@@ -36,11 +37,11 @@ namespace AULWriter
             StreamWriter sw = new StreamWriter(pagePath, false, Encoding.UTF8);
             sw.Write("<html>\r\n<head>\r\n");
             sw.Write("\t<meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\" />\r\n");
-            sw.Write("\t<title>" + _appTitle + "</title>\r\n");
+            sw.Write("\t<title>" + SecurityElement.Escape(_appTitle) + "</title>\r\n");
             sw.Write("</head>\r\n<body>\r\n");
-            sw.Write("\t<h1>" + _appTitle + "</h1>\r\n");
+            sw.Write("\t<h1>" + SecurityElement.Escape(_appTitle) + "</h1>\r\n");
             sw.Write("\t<p>版本: " + _version + "</p>\r\n");
-            sw.Write("\t<p>发行者: " + _publisher + "</p>\r\n");
+            sw.Write("\t<p>发行者: " + SecurityElement.Escape(_publisher) + "</p>\r\n");
             sw.Write("\t<h2>系统必备</h2>\r\n\t<ul>\r\n");
             WriteRequire(sw, Require1Name, Require1URL);
             WriteRequire(sw, Require2Name, Require2URL);
@@ -53,7 +54,8 @@ namespace AULWriter
         {
             if (!string.IsNullOrWhiteSpace(name))
             {
-                sw.Write(string.Format("\t\t<li><a href=\"{0}\">{1}</a></li>\r\n", url, name));
+                sw.Write(string.Format("\t\t<li><a href=\"{0}\">{1}</a></li>\r\n", SecurityElement.Escape(url),
+                    SecurityElement.Escape(name)));
             }
         }
     }

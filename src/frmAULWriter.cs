@@ -6,6 +6,7 @@ using System.IO;
 using System.Diagnostics;
 using System.Collections.Specialized;
 using System.Xml;
+using System.Security;
 
 namespace AULWriter
 {
@@ -135,31 +136,31 @@ namespace AULWriter
 
             myFileStreamWriter.Write("\t<DeploymentSetting>\r\n");
             myFileStreamWriter.Write("\r\n\t\t<!--程序发布端的需要发布程序的路径-->\r\n");
-            myFileStreamWriter.Write("\t\t<Path>" + txtAppDir.Text + "</Path>\r\n");
+            myFileStreamWriter.Write("\t\t<Path>" + SecurityElement.Escape(txtAppDir.Text) + "</Path>\r\n");
             myFileStreamWriter.Write("\r\n\t\t<!--入口程序路径-->\r\n");
-            myFileStreamWriter.Write("\t\t<EntryPointPath>" + txtMainApp.Text + "</EntryPointPath>\r\n");
+            myFileStreamWriter.Write("\t\t<EntryPointPath>" + SecurityElement.Escape(txtMainApp.Text) + "</EntryPointPath>\r\n");
             myFileStreamWriter.Write("\r\n\t\t<!--生成文件列表时需要排除的文件扩展名-->\r\n");
-            myFileStreamWriter.Write("\t\t<ExcluExt>" + txtExptExt.Text + "</ExcluExt>\r\n");
+            myFileStreamWriter.Write("\t\t<ExcluExt>" + SecurityElement.Escape(txtExptExt.Text) + "</ExcluExt>\r\n");
             myFileStreamWriter.Write("\r\n\t\t<!--排除的文件-->\r\n");
-            myFileStreamWriter.Write("\t\t<ExcluFile>" + txtExptFile.Text + "</ExcluFile>\r\n");
+            myFileStreamWriter.Write("\t\t<ExcluFile>" + SecurityElement.Escape(txtExptFile.Text) + "</ExcluFile>\r\n");
             myFileStreamWriter.Write("\r\n\t\t<!--排除的路径-->\r\n");
-            myFileStreamWriter.Write("\t\t<ExcluPath>" + txtExptDir.Text + "</ExcluPath>\r\n");
-            myFileStreamWriter.Write(string.Format("\t\t<Require Name=\"{0}\" URL=\"{1}\"></Require>\r\n", txtReq1Name.Text,
-                txtReq1URL.Text));
-            myFileStreamWriter.Write(string.Format("\t\t<Require Name=\"{0}\" URL=\"{1}\"></Require>\r\n", txtReq2Name.Text,
-                txtReq2URL.Text));
-            myFileStreamWriter.Write(string.Format("\t\t<Require Name=\"{0}\" URL=\"{1}\"></Require>\r\n", txtReq3Name.Text,
-                txtReq3URL.Text));
+            myFileStreamWriter.Write("\t\t<ExcluPath>" + SecurityElement.Escape(txtExptDir.Text) + "</ExcluPath>\r\n");
+            myFileStreamWriter.Write(string.Format("\t\t<Require Name=\"{0}\" URL=\"{1}\"></Require>\r\n",
+                SecurityElement.Escape(txtReq1Name.Text), SecurityElement.Escape(txtReq1URL.Text)));
+            myFileStreamWriter.Write(string.Format("\t\t<Require Name=\"{0}\" URL=\"{1}\"></Require>\r\n",
+                SecurityElement.Escape(txtReq2Name.Text), SecurityElement.Escape(txtReq2URL.Text)));
+            myFileStreamWriter.Write(string.Format("\t\t<Require Name=\"{0}\" URL=\"{1}\"></Require>\r\n",
+                SecurityElement.Escape(txtReq3Name.Text), SecurityElement.Escape(txtReq3URL.Text)));
 
 
             myFileStreamWriter.Write("\t</DeploymentSetting>\r\n");
 
             myFileStreamWriter.Write("\t<Updater>\r\n");
             myFileStreamWriter.Write("\t\t<Title>");
-            myFileStreamWriter.Write(txtUpdaterTitle.Text);
+            myFileStreamWriter.Write(SecurityElement.Escape(txtUpdaterTitle.Text));
             myFileStreamWriter.Write("</Title>\r\n");
             myFileStreamWriter.Write("\t\t<Description>");
-            myFileStreamWriter.Write(txtUpdaterDescription.Text);
+            myFileStreamWriter.Write(SecurityElement.Escape(txtUpdaterDescription.Text));
             myFileStreamWriter.Write("</Description>\r\n");
             // Blank boxes are skipped, so zero to four Url nodes are written; the first box is
             // required by btnProduce_Click. LoadConfig reads them back by position.
@@ -174,19 +175,19 @@ namespace AULWriter
 
             // applicationId is the entry name cut at its last '.', e.g. "Main.exe" gives "Main".
             // The name must contain a dot, or LastIndexOf returns -1 and Substring throws.
-            myFileStreamWriter.Write("\t<Application applicationId = \"" + strEntryPList.Substring(0,
-                strEntryPList.LastIndexOf(".")) + "\">\r\n");
-            myFileStreamWriter.Write("\t\t<Title>" + txtAppTitle.Text + "</Title>\r\n");
-            myFileStreamWriter.Write("\t\t<Description>" + txtAppDescription.Text + "</Description>\r\n");
+            myFileStreamWriter.Write("\t<Application applicationId = \"" + SecurityElement.Escape(strEntryPList.Substring(0,
+                strEntryPList.LastIndexOf("."))) + "\">\r\n");
+            myFileStreamWriter.Write("\t\t<Title>" + SecurityElement.Escape(txtAppTitle.Text) + "</Title>\r\n");
+            myFileStreamWriter.Write("\t\t<Description>" + SecurityElement.Escape(txtAppDescription.Text) + "</Description>\r\n");
             myFileStreamWriter.Write("\t\t<EntryPoint>");
-            myFileStreamWriter.Write(strEntryPList);
+            myFileStreamWriter.Write(SecurityElement.Escape(strEntryPList));
             myFileStreamWriter.Write("</EntryPoint>\r\n");
             myFileStreamWriter.Write("\t\t<ForceClientPath>");
             // Write(int) emits "1" or "0", the same form as the other flags.
             myFileStreamWriter.Write(this.ckForceClientPath.Checked ? 1 : 0);
             myFileStreamWriter.Write("</ForceClientPath>\r\n");
             myFileStreamWriter.Write("\t\t<ClientInstallPath>");
-            myFileStreamWriter.Write(txtClientInstallDir.Text);
+            myFileStreamWriter.Write(SecurityElement.Escape(txtClientInstallDir.Text));
             myFileStreamWriter.Write("</ClientInstallPath>\r\n");
             myFileStreamWriter.Write("\t\t<CreateDesktop>");
             if (chkCreateDesktop.Checked)
@@ -199,7 +200,7 @@ namespace AULWriter
             }
             myFileStreamWriter.Write("</CreateDesktop>\r\n");
             myFileStreamWriter.Write("\t\t<DesktopName>");
-            myFileStreamWriter.Write(txtDesktopName.Text);
+            myFileStreamWriter.Write(SecurityElement.Escape(txtDesktopName.Text));
             myFileStreamWriter.Write("</DesktopName>\r\n");
             myFileStreamWriter.Write("\t\t<CreateStartmenu>");
             if (this.chkCreateStartmenu.Checked)
@@ -212,7 +213,7 @@ namespace AULWriter
             }
             myFileStreamWriter.Write("</CreateStartmenu>\r\n");
             myFileStreamWriter.Write("\t\t<StartmenuName>");
-            myFileStreamWriter.Write(this.txtStartmenuName.Text);
+            myFileStreamWriter.Write(SecurityElement.Escape(this.txtStartmenuName.Text));
             myFileStreamWriter.Write("</StartmenuName>\r\n");
 
             myFileStreamWriter.Write("\t\t<CreateStartup>");
@@ -235,7 +236,7 @@ namespace AULWriter
             myFileStreamWriter.Write("\t\t<NotDeleteFiles>");
             // WriteLine puts a line break before the closing tag, so the element text ends with a
             // newline.
-            myFileStreamWriter.WriteLine(this.txtNotDelFile.Text);
+            myFileStreamWriter.WriteLine(SecurityElement.Escape(this.txtNotDelFile.Text));
             myFileStreamWriter.Write("</NotDeleteFiles>\r\n");
             myFileStreamWriter.Write("\t</Application>\r\n");
 
@@ -264,7 +265,7 @@ namespace AULWriter
                     string strAppDir = txtMainApp.Text.Substring(0, txtMainApp.Text.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar;
                     string strFileHash = GenerateFileHash.Instance.strGetHashValue(myFiles[i]);
 
-                    myFileStreamWriter.Write("\t\t<File Name= \"" + myFiles[i].Replace(strAppDir, "") +
+                    myFileStreamWriter.Write("\t\t<File Name= \"" + SecurityElement.Escape(myFiles[i].Replace(strAppDir, "")) +
                     "\" Hash=\"" + strFileHash + "\" />\r\n");
                 }
                 prbProd.Value = i;
@@ -285,7 +286,7 @@ namespace AULWriter
             if (!string.IsNullOrEmpty(url.Trim()))
             {
                 sw.Write(string.Format("\t\t<{0}>", node));
-                sw.Write(url.Trim());
+                sw.Write(SecurityElement.Escape(url.Trim()));
                 sw.Write(string.Format("</{0}>\r\n", node));
             }
         }

@@ -14,14 +14,15 @@ namespace AULWriter.Tests
 
         /// <summary>
         /// A published program: the entry program (a copy of this test assembly, file version
-        /// 2.3.4.5), a file in a subfolder, a .pdb, a file in the excluded folder log, and skip.txt.
+        /// 2.3.4.5), a file in a subfolder, named with an '&', a .pdb, a file in the excluded folder
+        /// log, and skip.txt.
         /// </summary>
         public ProduceTests()
         {
             File.Copy(typeof(ProduceTests).Assembly.Location, Path.Combine(_app, "Main.exe"));
             Directory.CreateDirectory(Path.Combine(_app, "sub"));
             Directory.CreateDirectory(Path.Combine(_app, "log"));
-            foreach (string name in new[] { Path.Combine("sub", "x.dll"), "Main.pdb", Path.Combine("log", "l.txt"), "skip.txt" })
+            foreach (string name in new[] { Path.Combine("sub", "R&D.dll"), "Main.pdb", Path.Combine("log", "l.txt"), "skip.txt" })
                 File.WriteAllText(Path.Combine(_app, name), name);
         }
 
@@ -55,7 +56,7 @@ namespace AULWriter.Tests
             list.Load(ListPath);
             var entries = list.SelectNodes("AutoUpdater/Files/File").Cast<XmlElement>()
                 .ToDictionary(e => e.GetAttribute("Name"), e => e.GetAttribute("Hash"));
-            var expected = new[] { "Main.exe", Path.Combine("sub", "x.dll") }
+            var expected = new[] { "Main.exe", Path.Combine("sub", "R&D.dll") }
                 .ToDictionary(n => n, n => GenerateFileHash.Instance.strGetHashValue(Path.Combine(_app, n)));
             Assert.Equal(expected, entries);
             Assert.Equal("2.3.4.5", list.SelectSingleNode("AutoUpdater/Application/Version").InnerText);
@@ -99,7 +100,7 @@ namespace AULWriter.Tests
             Produce(form =>
             {
                 Ui.Set(form, "txtAppTitle", "客户管理系统");
-                Ui.Set(form, "txtPublisher", "某某公司");
+                Ui.Set(form, "txtPublisher", "某某 & 子公司");
                 Ui.Set(form, "txtReq1Name", ".NET Framework 4.8");
                 Ui.Set(form, "txtReq1URL", "http://127.0.0.1/ndp48.exe");
                 Ui.Set(form, "txtReq2Name", "");
@@ -109,7 +110,7 @@ namespace AULWriter.Tests
             string page = File.ReadAllText(Path.Combine(_output, "publish.htm"));
             Assert.Contains("客户管理系统", page);
             Assert.Contains("2.3.4.5", page);
-            Assert.Contains("某某公司", page);
+            Assert.Contains("某某 &amp; 子公司", page);
             Assert.Contains("<a href=\"http://127.0.0.1/ndp48.exe\">.NET Framework 4.8</a>", page);
             Assert.Single(page.Split(new[] { "<a " }, StringSplitOptions.None).Skip(1));
         }
@@ -123,12 +124,12 @@ namespace AULWriter.Tests
             Produce(form =>
             {
                 Ui.Set(form, "txtAppTitle", "客户管理系统");
-                Ui.Set(form, "txtAppDescription", "客户资料与合同");
+                Ui.Set(form, "txtAppDescription", "客户资料 & <合同>");
                 Ui.Set(form, "txtUpdaterTitle", "客户管理更新");
                 Ui.Set(form, "txtUpdaterDescription", "更新客户管理系统");
                 Ui.Set(form, "txtServerUpdateUrl2", "http://127.0.0.1/mirror/");
                 Ui.Set(form, "txtReq3Name", "报表组件");
-                Ui.Set(form, "txtReq3URL", "http://127.0.0.1/report.exe");
+                Ui.Set(form, "txtReq3URL", "http://127.0.0.1/get?name=\"report\"&type=exe");
                 produced = boxes.ToDictionary(b => b, b => Ui.Get<TextBox>(form, b).Text);
             });
 
