@@ -546,10 +546,10 @@ namespace AULWriter
 
         #region 回滚上一版本
         /// <summary>
-        /// Rollback from one backup folder. For each file in it, the matching Files entry (by name
-        /// relative to the folder) gets that file's hash, and the file is copied over the one in
-        /// the startup folder. Any exception shows one generic message; files already copied and
-        /// hashes already saved stay as they are.
+        /// Rollback from one backup folder. For each file in it or its subfolders, the matching Files
+        /// entry (by name relative to the folder) gets that file's hash, and the file is copied over
+        /// the one in the startup folder. Any exception shows one generic message; files already
+        /// copied and hashes already saved stay as they are.
         /// </summary>
         public void m_mthUpdateAPPFile(string p_strHistoryPath)
         {
@@ -559,7 +559,7 @@ namespace AULWriter
                 XmlFiles xmlFile = new XmlFiles(Application.StartupPath + "\\updatelist.xml");
                 XmlNodeList Files = xmlFile.GetNodeList("AutoUpdater/Files");
 
-                string[] fileConfigs = Directory.GetFiles(p_strHistoryPath);
+                string[] fileConfigs = Directory.GetFiles(p_strHistoryPath, "*", SearchOption.AllDirectories);
                 String path = Application.StartupPath;
 
                 for (int i = 0; i < fileConfigs.Length; i++)
@@ -567,8 +567,8 @@ namespace AULWriter
                     String Hash = GenerateFileHash.Instance.strGetHashValue(fileConfigs[i]);
                     for (int j = 0; j < Files.Count; j++)
                     {
-                        // Backup folders are flat, so only entries whose Name has no folder part
-                        // can match here.
+                        // Backups keep each entry's subfolder, so the relative name matches its
+                        // Name.
                         if (Files.Item(j).Attributes["Name"].Value == fileConfigs[i].Replace(p_strHistoryPath + Path.DirectorySeparatorChar, ""))
                         {
 
@@ -579,7 +579,7 @@ namespace AULWriter
                         }
                     }
 
-                    // E.g. "<startup>\LisBackup\<stamp>\a.dll" becomes "<startup>\a.dll".
+                    // E.g. "<startup>\LisBackup\<stamp>\bin\a.dll" becomes "<startup>\bin\a.dll".
                     string NewFileName = fileConfigs[i].Replace(p_strHistoryPath, path);
                     File.Copy(fileConfigs[i], NewFileName, true);
                 }
@@ -648,13 +648,16 @@ namespace AULWriter
                                     xmlFile.Save(Application.StartupPath + "\\updatelist.xml");
 
                                     //备份列表中应用程序旧文件
-                                    File.Copy(Application.StartupPath + "\\" + XmlFilePath, path + "\\" + XmlFileName, true);
+                                    // Backups keep the entry's subfolder, for the rollback.
+                                    Directory.CreateDirectory(path + "\\" + Path.GetDirectoryName(XmlFilePath));
+                                    Directory.CreateDirectory(path2 + "\\" + Path.GetDirectoryName(XmlFilePath));
+                                    File.Copy(Application.StartupPath + "\\" + XmlFilePath, path + "\\" + XmlFilePath, true);
 
                                     //附加版本
-                                    File.Copy(strFileName, FileName, true);
+                                    File.Copy(strFileName, Application.StartupPath + "\\" + XmlFilePath, true);
 
 
-                                    File.Copy(strFileName, path2 + "\\" + FileName, true);
+                                    File.Copy(strFileName, path2 + "\\" + XmlFilePath, true);
                                     break;
                                 }
                                 else if (j == (length - 1))
@@ -668,7 +671,7 @@ namespace AULWriter
                                     xmlFile["AutoUpdater"]["Files"].AppendChild(node);
                                     xmlFile.Save(Application.StartupPath + "\\updatelist.xml");
                                     //附加版本
-                                    File.Copy(strFileName, FileName, true);
+                                    File.Copy(strFileName, Application.StartupPath + "\\" + FileName, true);
                                     File.Copy(strFileName, path2 + "\\" + FileName, true);
                                     break;
                                 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,10 +10,16 @@ namespace AULWriter.Tests
     /// <summary>The jobs that work on the updatelist.xml beside the program.</summary>
     public class BesideProgramTests
     {
-        private static void WriteList(Beside beside, string name, string hash)
+        private static void WriteList(Beside beside, params string[] names)
         {
             File.WriteAllText(beside["updatelist.xml"], "<?xml version=\"1.0\" encoding=\"utf-8\"?><AutoUpdater><Files>" +
-                "<File Name=\"" + name + "\" Hash=\"" + hash + "\" /></Files></AutoUpdater>");
+                string.Concat(names.Select(name => "<File Name=\"" + name + "\" Hash=\"0\" />")) + "</Files></AutoUpdater>");
+        }
+
+        /// <summary>Each file under the folder, by its name relative to the folder, with its text.</summary>
+        private static Dictionary<string, string> Contents(string dir)
+        {
+            return Directory.GetFiles(dir, "*", SearchOption.AllDirectories).ToDictionary(f => f.Substring(dir.Length + 1), File.ReadAllText);
         }
 
         private static string HashInList(Beside beside, string name)
@@ -27,18 +34,23 @@ namespace AULWriter.Tests
         [Fact]
         public void Update_sets_the_dropped_files_hashes_backs_them_up_and_copies_them_in()
         {
-            using (Beside beside = new Beside("updatelist.xml", "a.dll", "b.dll", "LisBackup"))
+            string c = Path.Combine("sub", "c.dll");
+            using (Beside beside = new Beside("updatelist.xml", "a.dll", "b.dll", "sub", "LisBackup"))
             {
+                Directory.CreateDirectory(beside["sub"]);
                 File.WriteAllText(beside["a.dll"], "old");
-                WriteList(beside, "a.dll", "0");
-                string drop = Ui.NewFolder(), a = Path.Combine(drop, "a.dll"), b = Path.Combine(drop, "b.dll");
-                File.WriteAllText(a, "new");
-                File.WriteAllText(b, "added");
+                File.WriteAllText(beside[c], "old c");
+                WriteList(beside, "a.dll", c);
+                string drop = Ui.NewFolder();
+                string[] dropped = { Path.Combine(drop, "a.dll"), Path.Combine(drop, "b.dll"), Path.Combine(drop, "c.dll") };
+                File.WriteAllText(dropped[0], "new");
+                File.WriteAllText(dropped[1], "added");
+                File.WriteAllText(dropped[2], "new c");
 
                 var messages = Ui.Run(form =>
                 {
                     ListView files = Ui.Get<ListView>(form, "listViewfile");
-                    DragEventArgs drag = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { a, b }), 0, 0, 0,
+                    DragEventArgs drag = new DragEventArgs(new DataObject(DataFormats.FileDrop, dropped), 0, 0, 0,
                         DragDropEffects.All, DragDropEffects.None);
                     Ui.Call(form, "listViewfile_DragEnter", files, drag);
                     Assert.Equal(DragDropEffects.Link, drag.Effect);
@@ -47,27 +59,35 @@ namespace AULWriter.Tests
                 });
 
                 Assert.Equal(new[] { "是否更新以上文件?", "更新成功！" }, messages);
-                Assert.Equal(Hash(a), HashInList(beside, "a.dll"));
-                Assert.Equal(Hash(b), HashInList(beside, "b.dll"));
+                Assert.Equal(Hash(dropped[0]), HashInList(beside, "a.dll"));
+                Assert.Equal(Hash(dropped[1]), HashInList(beside, "b.dll"));
+                Assert.Equal(Hash(dropped[2]), HashInList(beside, c));
+                // Copied in beside the program, in the entry's own subfolder, whatever the current folder.
                 Assert.Equal("new", File.ReadAllText(beside["a.dll"]));
                 Assert.Equal("added", File.ReadAllText(beside["b.dll"]));
+                Assert.Equal("new c", File.ReadAllText(beside[c]));
                 string[] backups = Directory.GetDirectories(beside["LisBackup"]).OrderBy(d => d).ToArray();
                 Assert.Equal(2, backups.Length);
-                Assert.Equal(new[] { "old" }, Directory.GetFiles(backups[0]).Select(File.ReadAllText));
-                Assert.Equal(new[] { "new", "added" }, Directory.GetFiles(backups[1]).OrderBy(f => f).Select(File.ReadAllText));
+                Assert.Equal(new Dictionary<string, string> { { "a.dll", "old" }, { c, "old c" } }, Contents(backups[0]));
+                Assert.Equal(new Dictionary<string, string> { { "a.dll", "new" }, { "b.dll", "added" }, { c, "new c" } },
+                    Contents(backups[1]));
             }
         }
 
         [Fact]
         public void History_lists_the_backups_and_rolls_one_back()
         {
-            using (Beside beside = new Beside("updatelist.xml", "a.dll", "LisBackup"))
+            string c = Path.Combine("sub", "c.dll");
+            using (Beside beside = new Beside("updatelist.xml", "a.dll", "sub", "LisBackup"))
             {
+                Directory.CreateDirectory(beside["sub"]);
                 File.WriteAllText(beside["a.dll"], "new");
-                WriteList(beside, "a.dll", Hash(beside["a.dll"]));
+                File.WriteAllText(beside[c], "new c");
+                WriteList(beside, "a.dll", c);
                 string backup = Path.Combine(beside["LisBackup"], "2026年12月01日10时00分00秒");
-                Directory.CreateDirectory(backup);
+                Directory.CreateDirectory(Path.Combine(backup, "sub"));
                 File.WriteAllText(Path.Combine(backup, "a.dll"), "old");
+                File.WriteAllText(Path.Combine(backup, c), "old c");
 
                 var messages = Ui.Run(form =>
                 {
@@ -80,7 +100,9 @@ namespace AULWriter.Tests
 
                 Assert.Equal("回滚成功！", messages.Last());
                 Assert.Equal("old", File.ReadAllText(beside["a.dll"]));
+                Assert.Equal("old c", File.ReadAllText(beside[c]));
                 Assert.Equal(Hash(beside["a.dll"]), HashInList(beside, "a.dll"));
+                Assert.Equal(Hash(beside[c]), HashInList(beside, c));
             }
         }
 

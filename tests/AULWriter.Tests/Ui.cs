@@ -108,25 +108,21 @@ namespace AULWriter.Tests
     }
 
     /// <summary>
-    /// Files a test puts beside the program (Application.StartupPath), with that folder as the
-    /// current one; all removed again, and the current folder restored, on Dispose.
+    /// Files a test puts beside the program (Application.StartupPath); all removed again on Dispose.
     /// </summary>
     sealed class Beside : IDisposable
     {
-        private readonly string _oldCurrent = Environment.CurrentDirectory;
         private readonly string[] _names;
 
         public Beside(params string[] names)
         {
             _names = names;
-            Environment.CurrentDirectory = Application.StartupPath;
         }
 
         public string this[string name] => Path.Combine(Application.StartupPath, name);
 
         public void Dispose()
         {
-            Environment.CurrentDirectory = _oldCurrent;
             foreach (string name in _names)
             {
                 if (File.Exists(this[name])) File.Delete(this[name]);
