@@ -46,14 +46,20 @@ namespace AULWriter
             {
                 FileStream fs = new FileStream(strSource_File_Path, FileMode.Open, FileAccess.Read);
 
-                // The length must fit in an int, so files of 2 GB or more make this parse throw.
-                int iLen = int.Parse(fs.Length.ToString());
-                fileData = new byte[iLen];
+                try
+                {
+                    // The length must fit in an int, so files of 2 GB or more make this parse throw.
+                    int iLen = int.Parse(fs.Length.ToString());
+                    fileData = new byte[iLen];
 
-                int size = fs.Read(fileData, 0, iLen);
-                fs.Close();
-                fs.Dispose();
-                fs = null;
+                    int size = fs.Read(fileData, 0, iLen);
+                }
+                finally
+                {
+                    fs.Close();
+                    fs.Dispose();
+                    fs = null;
+                }
 
                 var md5_provider = new System.Security.Cryptography.MD5CryptoServiceProvider();
                 byte[] byRet = md5_provider.ComputeHash(fileData);

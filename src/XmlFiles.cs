@@ -41,12 +41,17 @@ namespace AULWriter
         }
 
         /// <summary>
-        /// Returns the children of the first matching node only.
+        /// Returns the children of the first matching node only, or null when nothing matches.
         /// </summary>
         public XmlNodeList GetNodeList(string xPath)
         {
-            XmlNodeList nodeList = SelectSingleNode(xPath).ChildNodes;
-            return nodeList;
+            XmlNode node = SelectSingleNode(xPath);
+            if (node != null)
+            {
+                return node.ChildNodes;
+            }
+            else
+                return null;
         }
     }
 }
