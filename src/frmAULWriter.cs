@@ -601,7 +601,7 @@ namespace AULWriter
         /// clone of the last entry. With no File entries at all, the inner loop never runs and
         /// nothing is written or copied.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnUpdate_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("是否更新以上文件?", "更新确认", MessageBoxButtons.YesNo,
                   MessageBoxIcon.Question) == DialogResult.Yes)

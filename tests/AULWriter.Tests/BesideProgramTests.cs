@@ -55,7 +55,7 @@ namespace AULWriter.Tests
                     Ui.Call(form, "listViewfile_DragEnter", files, drag);
                     Assert.Equal(DragDropEffects.Link, drag.Effect);
                     Ui.Call(form, "listViewfile_DragDrop", files, drag);
-                    Ui.Click(form, "button1");
+                    Ui.Click(form, "btnUpdate");
                 });
 
                 Assert.Equal(new[] { "是否更新以上文件?", "更新成功！" }, messages);
