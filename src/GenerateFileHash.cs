@@ -84,7 +84,7 @@ namespace AULWriter
         /// Returns the full path of every file under the folder, descending into all subfolders;
         /// folders themselves are not listed.
         /// </summary>
-        internal List<string> m_GetDirectoryName(string p_strDirectoryPath)
+        internal List<string> m_GetFileNames(string p_strDirectoryPath)
         {
 
             List<string> lstRetval = new List<string>();
@@ -101,7 +101,7 @@ namespace AULWriter
                 }
                 else
                 {
-                    lstRetval.AddRange(m_GetDirectoryName(fsi.FullName));   //递归
+                    lstRetval.AddRange(m_GetFileNames(fsi.FullName));   //递归
                 }
             }
             return lstRetval;
@@ -115,7 +115,7 @@ namespace AULWriter
         {
             Dictionary<string, string> dtnRetval = new Dictionary<string, string>();
             List<string> lstRetval = new List<string>();
-            lstRetval = m_GetDirectoryName(Application.StartupPath);
+            lstRetval = m_GetFileNames(Application.StartupPath);
 
             foreach (string s in lstRetval)
             {

@@ -121,7 +121,7 @@ namespace AULWriter
         private void WriterAUList(string configSavePath)
         {
             //入口程序文件名
-            string strEntryPList = txtMainApp.Text.Trim().Substring(txtMainApp.Text.Trim().LastIndexOf(Path.DirectorySeparatorChar) + 1,
+            string strEntryFileName = txtMainApp.Text.Trim().Substring(txtMainApp.Text.Trim().LastIndexOf(Path.DirectorySeparatorChar) + 1,
                 txtMainApp.Text.Trim().Length - txtMainApp.Text.Trim().LastIndexOf(Path.DirectorySeparatorChar) - 1);
 
             string InstallPath = txtClientInstallDir.Text.Trim();
@@ -175,12 +175,12 @@ namespace AULWriter
 
             // applicationId is the entry name cut at its last '.', e.g. "Main.exe" gives "Main".
             // The name must contain a dot, or LastIndexOf returns -1 and Substring throws.
-            myFileStreamWriter.Write("\t<Application applicationId = \"" + SecurityElement.Escape(strEntryPList.Substring(0,
-                strEntryPList.LastIndexOf("."))) + "\">\r\n");
+            myFileStreamWriter.Write("\t<Application applicationId = \"" + SecurityElement.Escape(strEntryFileName.Substring(0,
+                strEntryFileName.LastIndexOf("."))) + "\">\r\n");
             myFileStreamWriter.Write("\t\t<Title>" + SecurityElement.Escape(txtAppTitle.Text) + "</Title>\r\n");
             myFileStreamWriter.Write("\t\t<Description>" + SecurityElement.Escape(txtAppDescription.Text) + "</Description>\r\n");
             myFileStreamWriter.Write("\t\t<EntryPoint>");
-            myFileStreamWriter.Write(SecurityElement.Escape(strEntryPList));
+            myFileStreamWriter.Write(SecurityElement.Escape(strEntryFileName));
             myFileStreamWriter.Write("</EntryPoint>\r\n");
             myFileStreamWriter.Write("\t\t<ForceClientPath>");
             // Write(int) emits "1" or "0", the same form as the other flags.
@@ -559,17 +559,17 @@ namespace AULWriter
                 XmlFiles xmlFile = new XmlFiles(Application.StartupPath + "\\updatelist.xml");
                 XmlNodeList Files = xmlFile.GetNodeList("AutoUpdater/Files");
 
-                string[] fileConfigs = Directory.GetFiles(p_strHistoryPath, "*", SearchOption.AllDirectories);
+                string[] backupFiles = Directory.GetFiles(p_strHistoryPath, "*", SearchOption.AllDirectories);
                 String path = Application.StartupPath;
 
-                for (int i = 0; i < fileConfigs.Length; i++)
+                for (int i = 0; i < backupFiles.Length; i++)
                 {
-                    String Hash = GenerateFileHash.Instance.strGetHashValue(fileConfigs[i]);
+                    String Hash = GenerateFileHash.Instance.strGetHashValue(backupFiles[i]);
                     for (int j = 0; j < Files.Count; j++)
                     {
                         // Backups keep each entry's subfolder, so the relative name matches its
                         // Name.
-                        if (Files.Item(j).Attributes["Name"].Value == fileConfigs[i].Replace(p_strHistoryPath + Path.DirectorySeparatorChar, ""))
+                        if (Files.Item(j).Attributes["Name"].Value == backupFiles[i].Replace(p_strHistoryPath + Path.DirectorySeparatorChar, ""))
                         {
 
                             Files.Item(j).Attributes["Hash"].Value = Hash;
@@ -580,8 +580,8 @@ namespace AULWriter
                     }
 
                     // E.g. "<startup>\LisBackup\<stamp>\bin\a.dll" becomes "<startup>\bin\a.dll".
-                    string NewFileName = fileConfigs[i].Replace(p_strHistoryPath, path);
-                    File.Copy(fileConfigs[i], NewFileName, true);
+                    string NewFileName = backupFiles[i].Replace(p_strHistoryPath, path);
+                    File.Copy(backupFiles[i], NewFileName, true);
                 }
                 MessageBox.Show("回滚成功！");
 
