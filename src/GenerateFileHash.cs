@@ -52,7 +52,7 @@ namespace AULWriter
                     int iLen = int.Parse(fs.Length.ToString());
                     fileData = new byte[iLen];
 
-                    int size = fs.Read(fileData, 0, iLen);
+                    fs.Read(fileData, 0, iLen);
                 }
                 finally
                 {
@@ -95,9 +95,7 @@ namespace AULWriter
             {
                 if (fsi is FileInfo)        //判断是否为文件
                 {
-                    FileInfo fi = (FileInfo)fsi;    //是文件则获取完整路径，添加到Lit<String>容器中
-                    string strPath = fi.FullName;
-                    lstRetval.Add(strPath);
+                    lstRetval.Add(fsi.FullName);    //是文件则获取完整路径，添加到Lit<String>容器中
                 }
                 else
                 {
@@ -114,8 +112,7 @@ namespace AULWriter
         public Dictionary<string, string> m_dtnGetHash()
         {
             Dictionary<string, string> dtnRetval = new Dictionary<string, string>();
-            List<string> lstRetval = new List<string>();
-            lstRetval = m_GetFileNames(Application.StartupPath);
+            List<string> lstRetval = m_GetFileNames(Application.StartupPath);
 
             foreach (string s in lstRetval)
             {

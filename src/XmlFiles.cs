@@ -22,8 +22,7 @@ namespace AULWriter
 
         public XmlNode FindNode(string xPath)
         {
-            XmlNode node = SelectSingleNode(xPath);
-            return node;
+            return SelectSingleNode(xPath);
         }
 
         /// <summary>

@@ -31,15 +31,13 @@ namespace AULWriter
 
         private void ofdExpt_FileOk(object sender, CancelEventArgs e)
         {
-            string strTemp;
             string[] files = ofdExpt.FileNames;
 
             foreach (string file in files)
             {
-                strTemp = file;
                 // Each picked path is appended with "\n\r;". The Trim in CheckExist strips the
                 // "\n\r", so ';' stays the only real separator.
-                this.txtExptFile.Text = this.txtExptFile.Text + strTemp.ToString() + "\n\r;";
+                this.txtExptFile.Text = this.txtExptFile.Text + file + "\n\r;";
             }
         }
 
@@ -627,16 +625,16 @@ namespace AULWriter
                             //文件路径
                             String strFileName = listViewfile.Items[i].Text;
                             String[] Filesname = strFileName.Split(Path.DirectorySeparatorChar);
-                            String FileName = Filesname[Filesname.Length - 1].ToString();
+                            String FileName = Filesname[Filesname.Length - 1];
 
                             int length = Files.Count;
                             for (int j = 0; j < length; j++)
                             {
 
                                 //列表文件名称
-                                string XmlFilePath = Files.Item(j).Attributes["Name"].Value.ToString();
+                                string XmlFilePath = Files.Item(j).Attributes["Name"].Value;
                                 String[] XmlFilesname = XmlFilePath.Split(Path.DirectorySeparatorChar);
-                                String XmlFileName = XmlFilesname[XmlFilesname.Length - 1].ToString();
+                                String XmlFileName = XmlFilesname[XmlFilesname.Length - 1];
 
                                 if (FileName == XmlFileName)
                                 {
